@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -101,8 +102,35 @@ namespace UnityEngine
 
     public static class Application
     {
+        /// <summary>
+        /// The host registers each level by name as the code that lays out its objects.
+        /// </summary>
+        public static readonly Dictionary<string, Action> levels = new Dictionary<string, Action>();
+
+        private static string nextLevel;
+        private static bool loading;
+
+        /// <summary>
+        /// Drops the current scene, lays out the named level and calls Start on each of its
+        /// behaviours. A level asked for while one loads, from a Start, is loaded after that load
+        /// ends; the outermost call returns once no load is pending.
+        /// </summary>
         public static void LoadLevel(string name)
         {
+            nextLevel = name;
+            if (loading) return;
+            loading = true;
+            while (nextLevel != null)
+            {
+                string level = nextLevel;
+                nextLevel = null;
+                GameObject.scene.Clear();
+                levels[level]();
+                foreach (GameObject gameObject in GameObject.scene.ToArray())
+                    foreach (Component component in gameObject.components.ToArray())
+                        if (component is MonoBehaviour) component.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
+            }
+            loading = false;
         }
     }
 }

@@ -11,7 +11,7 @@ public class SpecTests
     // Each test names its own objects, so objects left by another test are never found.
     private readonly gunpowder spec = new GameObject("spec").AddComponent<gunpowder>();
 
-    private static string Logged(Action action)
+    internal static string Logged(Action action)
     {
         TextWriter error = Console.Error;
         StringWriter log = new StringWriter();
