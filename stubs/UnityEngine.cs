@@ -67,7 +67,7 @@ namespace UnityEngine
             scene.Add(this);
         }
 
-        public string name { get; set; }
+        public string name { get; }
 
         public Transform transform { get; } = new Transform();
 
