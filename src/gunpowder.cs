@@ -290,11 +290,10 @@ public class specs : gunpowder
         specs.ScenePositions positions = new specs.ScenePositions();
         positions.pos = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(@_.Invoke("box").getGameObject(), "transform"), "position");
         positions.ball = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(@_.Invoke("ball").getGameObject(), "transform"), "position");
-        // "moves the objects" is pushed before "resets the objects", so under the pop order the
-        // reset check runs first, and then the move runs in its own later load; each test gets a
-        // fresh scene either way.
-        it.Invoke("moves the objects", new CompilerGenerated.o(this.moveObjects));
+        // "resets the objects" is pushed before "moves the objects", so under the pop order the
+        // move runs first, and the reset check runs in the load right after it.
         it.Invoke("resets the objects", new CompilerGenerated.o(new specs.ResetCheck(this, positions).Invoke));
+        it.Invoke("moves the objects", new CompilerGenerated.o(this.moveObjects));
     }
 
     internal void moveObjects()

@@ -62,4 +62,21 @@ public class RunnerTests
         new specs().run();
         Assert.Equal(10, gunpowder.testsToRun.length);
     }
+
+    [Fact]
+    public void SpecsSuiteLogsAReloadThatKeepsAMovedObject()
+    {
+        GameObject box = null;
+        Application.levels["test"] = () =>
+        {
+            // Each load starts the box where the last load left it.
+            Vector3 leftAt = box == null ? new Vector3() : box.transform.position;
+            box = new GameObject("box");
+            box.transform.position = leftAt;
+            new GameObject("ball").AddComponent<Renderer>();
+            new GameObject("specs").AddComponent<specs>();
+        };
+
+        Assert.Equal("Expected box to have position (0.0, 0.0, 0.0) but got (5.0, 5.0, 5.0)\n", SpecTests.Logged(() => Application.LoadLevel("test")));
+    }
 }
