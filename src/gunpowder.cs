@@ -152,7 +152,16 @@ public class gunpowder : MonoBehaviour
                 // Pop takes from the end, so tests run in reverse of the order queueTest pushed
                 // them.
                 object test = testsToRun.Pop();
-                RuntimeServices.InvokeCallable(test, new object[0]);
+                // A test that throws is logged as a failure, and the reload below still runs the
+                // tests after it.
+                try
+                {
+                    RuntimeServices.InvokeCallable(test, new object[0]);
+                }
+                catch (Exception e)
+                {
+                    Debug.LogError(e);
+                }
             }
             // Called on every pass while testsFinished is false, including the registration pass,
             // so the first real test already runs in a reloaded scene.

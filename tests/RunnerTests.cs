@@ -52,6 +52,24 @@ public class RunnerTests
     }
 
     [Fact]
+    public void AThrowingTestIsLoggedAndTheRestStillRun()
+    {
+        int loads = 0;
+        Application.levels["test"] = () =>
+        {
+            // The load that runs the first test popped has no box to find.
+            if (++loads != 2) new GameObject("box");
+            new GameObject("runner").AddComponent<runnerSpecs>();
+        };
+
+        string errors = SpecTests.Logged(() => Application.LoadLevel("test"));
+
+        Assert.Contains("NullReferenceException", errors);
+        Assert.Equal(new[] { "first at (0.0, 0.0, 0.0)" }, runnerSpecs.ran);
+        Assert.Equal(4, loads);
+    }
+
+    [Fact]
     public void SpecsSuitePassesThroughTheExampleStart()
     {
         Assert.Equal("", SpecTests.Logged(Program.Main));
