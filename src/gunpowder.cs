@@ -163,6 +163,8 @@ public class gunpowder : MonoBehaviour
                     Debug.LogError(e);
                 }
             }
+            // A run() that queues no test leaves nothing to run, so the reload below is the last.
+            if (testsToRun.length == 0) testsFinished = true;
             // Called on every pass while testsFinished is false, including the registration pass,
             // so the first real test already runs in a reloaded scene.
             Application.LoadLevel("test");

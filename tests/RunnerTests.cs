@@ -70,6 +70,21 @@ public class RunnerTests
     }
 
     [Fact]
+    public void StartEndsWhenRunQueuesNoTest()
+    {
+        int loads = 0;
+        Application.levels["test"] = () =>
+        {
+            Assert.True(++loads <= 2, "the scene keeps reloading");
+            new GameObject("runner").AddComponent<gunpowder>();
+        };
+
+        Application.LoadLevel("test");
+
+        Assert.True(gunpowder.testsFinished);
+    }
+
+    [Fact]
     public void SpecsSuitePassesThroughTheExampleStart()
     {
         Assert.Equal("", SpecTests.Logged(Program.Main));
