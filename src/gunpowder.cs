@@ -52,7 +52,7 @@ public class Matcher : object
     public Matcher(object actual) : base()
     {
         // The check compares exact types, so a subclass of Selector is not unwrapped.
-        if (RuntimeServices.EqualityOperator(actual.GetType(), typeof(Selector))) _actual = UnityRuntimeServices.Invoke(actual, "getGameObject", new object[]{}, typeof(MonoBehaviour)); else _actual = actual;
+        if (actual != null && RuntimeServices.EqualityOperator(actual.GetType(), typeof(Selector))) _actual = UnityRuntimeServices.Invoke(actual, "getGameObject", new object[]{}, typeof(MonoBehaviour)); else _actual = actual;
         _negate = false;
     }
 

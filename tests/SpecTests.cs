@@ -55,6 +55,7 @@ public class SpecTests
         Assert.Equal("Expected 3 to equal 1\n", Logged(() => spec.expect.Invoke(3).toEqual(1)));
         Assert.Equal("", Logged(() => spec.expect.Invoke(spec.@_.Invoke("equal")).toEqual(GameObject.Find("equal"))));
         Assert.Equal("", Logged(() => spec.expect.Invoke(0f).toEqual(0)));
+        Assert.Equal("", Logged(() => spec.expect.Invoke(null).toEqual(null)));
 
         Matcher negated = spec.expect.Invoke(3).not();
         Assert.Equal("", Logged(() => negated.toEqual(1)));
