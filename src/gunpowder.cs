@@ -15,10 +15,9 @@ public class Selector : object
     /// </summary>
     public Selector(object selector) : base()
     {
-        Selector self = this;
         object name = selector;
         if (!(selector is string)) name = RuntimeServices.Coerce(name, typeof(string));
-        self._gameObject = GameObject.Find(((string)name));
+        _gameObject = GameObject.Find(((string)name));
     }
 
     public virtual void moveTo(object x, object y, object z)
@@ -340,7 +339,7 @@ public class specs : gunpowder
         {
             // The box is moved to (1, 2, 3) first, so toHavePosition(1, 2, 3) is expected to pass
             // exactly.
-            pos = new Vector3(((float)1), ((float)2), ((float)3));
+            pos = new Vector3(1, 2, 3);
             box = _ref.@_.Invoke("box").getGameObject();
             transform = UnityRuntimeServices.GetProperty(box, "transform");
             RuntimeServices.SetProperty(transform, "position", pos);
@@ -369,7 +368,7 @@ public class specs : gunpowder
         {
             // The box is moved to (4, 5, 6), away from (1, 2, 3), so the negated check is expected
             // to pass.
-            pos = new Vector3(((float)4), ((float)5), ((float)6));
+            pos = new Vector3(4, 5, 6);
             box = _ref.@_.Invoke("box").getGameObject();
             transform = UnityRuntimeServices.GetProperty(box, "transform");
             RuntimeServices.SetProperty(transform, "position", pos);
