@@ -298,7 +298,7 @@ public class specs : gunpowder
         // scene, so they record the scene's starting values for ResetCheck to compare against
         // after a reload.
         specs.ScenePositions positions = new specs.ScenePositions();
-        positions.pos = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(@_.Invoke("box").getGameObject(), "transform"), "position");
+        positions.box = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(@_.Invoke("box").getGameObject(), "transform"), "position");
         positions.ball = UnityRuntimeServices.GetProperty(UnityRuntimeServices.GetProperty(@_.Invoke("ball").getGameObject(), "transform"), "position");
         // "resets the objects" is pushed before "moves the objects", so under the pop order the
         // move runs first, and the reset check runs in the load right after it.
@@ -315,7 +315,7 @@ public class specs : gunpowder
     [Serializable]
     internal class ScenePositions
     {
-        internal object pos;
+        internal object box;
         internal object ball;
     }
 
@@ -537,12 +537,12 @@ public class specs : gunpowder
     internal class ResetCheck : object
     {
         internal specs _ref;
-        internal specs.ScenePositions _objs;
+        internal specs.ScenePositions _positions;
 
-        public ResetCheck(specs _specs, specs.ScenePositions objs) : base()
+        public ResetCheck(specs _specs, specs.ScenePositions positions) : base()
         {
             _ref = _specs;
-            _objs = objs;
+            _positions = positions;
         }
 
         /// <summary>
@@ -552,8 +552,8 @@ public class specs : gunpowder
         /// </summary>
         public void Invoke()
         {
-            _ref.expect.Invoke(_ref.@_.Invoke("box")).toHavePosition(UnityRuntimeServices.GetProperty(_objs.pos, "x"), UnityRuntimeServices.GetProperty(_objs.pos, "y"), UnityRuntimeServices.GetProperty(_objs.pos, "z"));
-            _ref.expect.Invoke(_ref.@_.Invoke("ball")).toHavePosition(UnityRuntimeServices.GetProperty(_objs.ball, "x"), UnityRuntimeServices.GetProperty(_objs.ball, "y"), UnityRuntimeServices.GetProperty(_objs.ball, "z"));
+            _ref.expect.Invoke(_ref.@_.Invoke("box")).toHavePosition(UnityRuntimeServices.GetProperty(_positions.box, "x"), UnityRuntimeServices.GetProperty(_positions.box, "y"), UnityRuntimeServices.GetProperty(_positions.box, "z"));
+            _ref.expect.Invoke(_ref.@_.Invoke("ball")).toHavePosition(UnityRuntimeServices.GetProperty(_positions.ball, "x"), UnityRuntimeServices.GetProperty(_positions.ball, "y"), UnityRuntimeServices.GetProperty(_positions.ball, "z"));
         }
     }
 
